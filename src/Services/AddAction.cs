@@ -1,13 +1,8 @@
 using System;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using MELVATIA.Utility;
 using MELVATIA.Core;
 using MELVATIA.Core.Actions;
-using MELVATIA.Core.Infrastructure;
-using MELVATIA.System;
 
 namespace MELVATIA.WcfService.Services
 {

@@ -1,15 +1,9 @@
 using System.Net;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Markup;
-using System.Windows.Media.Animation;
-using MELVATIA.Core.Ioc;
 using MELVATIA.Utility;
 using MELVATIA.WcfService.FormOperateServiceReference;
 using System.ServiceModel;
 using MELVATIA.Core;
-using System.Net.Browser;
-using Melvatia.Web.Proxy.BusinessService;
 
 namespace MELVATIA.WcfService.Services
 {

@@ -3,7 +3,6 @@ using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Windows;
-using MELVATIA.Core.Infrastructure;
 using System.Security.Cryptography.X509Certificates;
 using MELVATIA.Utility;
 

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Windows;
-using MELVATIA.Core.Infrastructure;
 using System.Security.Cryptography.X509Certificates;
 using MELVATIA.Utility;
 

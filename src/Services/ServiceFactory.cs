@@ -19,8 +19,8 @@ namespace MELVATIA.WcfService.Services
 
         /// <summary>
         /// Subclasses return their cached client here. It can still be null if the static Service
-        /// property was never read, and processCall reads service.ChannelFactory, so a null here
-        /// fails only when the reply arrives.
+        /// property was never read; ServiceAsyncCallImpl is handed it but calls only the Begin and
+        /// End delegates, which carry their own client.
         /// </summary>
         protected abstract ClientBase<ServiceType> ServiceInstance { get; }
 
@@ -82,7 +82,7 @@ namespace MELVATIA.WcfService.Services
 
         /// <summary>
         /// Overloads with a RetType pass endFun's return value to callback. They differ from the
-        /// void ones only in the end delegate type, which processCall checks at run time.
+        /// void ones only in the end delegate type, which picks the overload at compile time.
         /// </summary>
         public ResultState CallAsync<RetType>(BeginDelegateType beginFun, EndDelegateType<RetType> endFun, Action<RetType> callback = null, Action<Exception> errCall = null, RequestObject requestObject = null)
         {

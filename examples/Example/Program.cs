@@ -1,0 +1,29 @@
+// Starts the stand-in server in this process, runs the start-up licence check against it, then
+// makes one call through each service factory and prints what comes back.
+using MELVATIA.Core.Actions;
+using MELVATIA.WcfService.Services;
+
+var baseUri = CoreService.Program.Start();
+Console.WriteLine("Stand-in server: " + baseUri);
+
+// The host's part: Silverlight's dispatcher would be the context that replies are posted to.
+SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+ServiceCall.ErrorCallback = error => Console.WriteLine("Error: " + error.Message);
+
+// The stand-in's licence authority refuses every key, so the action shows its message and does
+// not complete.
+new AddAction().Run(new ActionArgs { Data = baseUri, Tag = "example licence key" },
+    args => Console.WriteLine("Licence key: " + args.Result));
+
+// The queue runs these one after another, after the licence check.
+var system = SystemServiceFactory.Service;
+Wait(done => SystemServiceFactory.Instance.CallAsync<DateTime>(system.BeginGetServerTime, system.EndGetServerTime,
+    time => { Console.WriteLine("Server time: " + time); done(); }));
+
+static void Wait(Action<Action> call)
+{
+    using var done = new ManualResetEventSlim();
+    call(done.Set);
+    if (!done.Wait(TimeSpan.FromSeconds(30)))
+        Console.WriteLine("No answer.");
+}
