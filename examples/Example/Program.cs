@@ -1,5 +1,6 @@
 // Starts the stand-in server in this process, runs the start-up licence check against it, then
 // makes one call through each service factory and prints what comes back.
+using System.Text;
 using MELVATIA.Core.Actions;
 using MELVATIA.WcfService.Services;
 
@@ -19,6 +20,11 @@ new AddAction().Run(new ActionArgs { Data = baseUri, Tag = "example licence key"
 var system = SystemServiceFactory.Service;
 Wait(done => SystemServiceFactory.Instance.CallAsync<DateTime>(system.BeginGetServerTime, system.EndGetServerTime,
     time => { Console.WriteLine("Server time: " + time); done(); }));
+
+var subscribe = SubscribeServiceFactory.Service;
+Wait(done => SubscribeServiceFactory.Instance.CallAsync<string, byte[]>(subscribe.BeginInsertSubscribeData, subscribe.EndInsertSubscribeData,
+    "[{\"id\":\"1\",\"flow\":\"leave\"},{\"id\":\"2\",\"flow\":\"travel\"}]",
+    records => { Console.WriteLine("Subscribe records: " + Encoding.UTF8.GetString(records)); done(); }));
 
 static void Wait(Action<Action> call)
 {

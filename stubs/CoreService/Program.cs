@@ -27,8 +27,10 @@ namespace CoreService
             var builder = WebApplication.CreateBuilder(args);
             builder.Services.AddSoapCore();
             builder.Services.AddSingleton<SystemService>();
+            builder.Services.AddSingleton<SubscribeService>();
             var app = builder.Build();
             ((IApplicationBuilder)app).UseSoapEndpoint<SystemService>("/CoreService/WCF/SystemService.svc/HTTP", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
+            ((IApplicationBuilder)app).UseSoapEndpoint<SubscribeService>("/CoreService/REST/cwj/SubscribeService.svc/Http", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             return app;
         }
     }
