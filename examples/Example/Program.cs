@@ -26,6 +26,10 @@ Wait(done => SubscribeServiceFactory.Instance.CallAsync<string, byte[]>(subscrib
     "[{\"id\":\"1\",\"flow\":\"leave\"},{\"id\":\"2\",\"flow\":\"travel\"}]",
     records => { Console.WriteLine("Subscribe records: " + Encoding.UTF8.GetString(records)); done(); }));
 
+var operate = OperateServiceFactory.Service;
+Wait(done => OperateServiceFactory.Instance.CallAsync<byte[], byte[]>(operate.BeginPost, operate.EndPost, Encoding.UTF8.GetBytes("example command"),
+    answer => { Console.WriteLine("Operate answer: " + Encoding.UTF8.GetString(answer)); done(); }));
+
 static void Wait(Action<Action> call)
 {
     using var done = new ManualResetEventSlim();

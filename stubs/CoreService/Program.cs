@@ -28,9 +28,11 @@ namespace CoreService
             builder.Services.AddSoapCore();
             builder.Services.AddSingleton<SystemService>();
             builder.Services.AddSingleton<SubscribeService>();
+            builder.Services.AddSingleton<OperateService>();
             var app = builder.Build();
             ((IApplicationBuilder)app).UseSoapEndpoint<SystemService>("/CoreService/WCF/SystemService.svc/HTTP", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<SubscribeService>("/CoreService/REST/cwj/SubscribeService.svc/Http", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
+            ((IApplicationBuilder)app).UseSoapEndpoint<OperateService>("/CoreService/REST/OperateService.svc/Http", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             return app;
         }
     }
