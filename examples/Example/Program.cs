@@ -1,7 +1,9 @@
 // Starts the stand-in server in this process, runs the start-up licence check against it, then
 // makes one call through each service factory and prints what comes back.
+using System.Collections.ObjectModel;
 using System.Text;
 using MELVATIA.Core.Actions;
+using MELVATIA.WcfService.FormOperateServiceReference;
 using MELVATIA.WcfService.Services;
 
 var baseUri = CoreService.Program.Start();
@@ -29,6 +31,14 @@ Wait(done => SubscribeServiceFactory.Instance.CallAsync<string, byte[]>(subscrib
 var operate = OperateServiceFactory.Service;
 Wait(done => OperateServiceFactory.Instance.CallAsync<byte[], byte[]>(operate.BeginPost, operate.EndPost, Encoding.UTF8.GetBytes("example command"),
     answer => { Console.WriteLine("Operate answer: " + Encoding.UTF8.GetString(answer)); done(); }));
+
+var form = FormOperateServiceFactory.Service;
+Wait(done => FormOperateServiceFactory.Instance.CallAsync<string, string, string, object, EventType, string, string, bool>(
+    form.BeginSetFormValue, form.EndSetFormValue, "example business", "example form", "title", "Leave request", EventType.CellValueChanged, null, null,
+    set => done()));
+Wait(done => FormOperateServiceFactory.Instance.CallAsync<string, ObservableCollection<ConditionItem>, byte[]>(
+    form.BeginGetFormData, form.EndGetFormData, "example form", new ObservableCollection<ConditionItem>(),
+    data => { Console.WriteLine("Form data: " + Encoding.UTF8.GetString(data)); done(); }));
 
 static void Wait(Action<Action> call)
 {
