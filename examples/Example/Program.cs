@@ -40,6 +40,14 @@ Wait(done => FormOperateServiceFactory.Instance.CallAsync<string, ObservableColl
     form.BeginGetFormData, form.EndGetFormData, "example form", new ObservableCollection<ConditionItem>(),
     data => { Console.WriteLine("Form data: " + Encoding.UTF8.GetString(data)); done(); }));
 
+var rest = RestServiceFactory.Service;
+Wait(done => RestServiceFactory.Instance.CallAsync<string, DateTime, bool>(rest.BeginStartWorkTime, rest.EndStartWorkTime, "example case", DateTime.Now,
+    started => done()));
+Wait(done => RestServiceFactory.Instance.CallAsync<string, bool>(rest.BeginEndWorkTime, rest.EndEndWorkTime, "example case",
+    ended => done()));
+Wait(done => RestServiceFactory.Instance.CallAsync<string, byte[]>(rest.BeginGetCaseWorkTime, rest.EndGetCaseWorkTime, "example case",
+    periods => { Console.WriteLine("Work periods: " + Encoding.UTF8.GetString(periods)); done(); }));
+
 static void Wait(Action<Action> call)
 {
     using var done = new ManualResetEventSlim();

@@ -6,7 +6,7 @@ namespace MELVATIA.WcfService.RestServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ACCOUNTTREE", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal")]
-    public class ACCOUNTTREE : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ACCOUNTTREE : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ACIDField;
         
@@ -222,7 +222,7 @@ namespace MELVATIA.WcfService.RestServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="FORMTEMPLATEMETADATA", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal")]
-    public class FORMTEMPLATEMETADATA : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class FORMTEMPLATEMETADATA : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Nullable<System.DateTime> CREATETIMEField;
         
@@ -537,10 +537,7 @@ namespace MELVATIA.WcfService.RestServiceReference {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BUSINESSAFFIXTEMPLATE", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal")]
-    public class BUSINESSAFFIXTEMPLATE : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class BUSINESSAFFIXTEMPLATE : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ATMIDField;
         
@@ -587,14 +584,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 }
 
@@ -603,10 +592,7 @@ namespace MELVATIA.WcfService.RestServiceReference {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BUSINESSINSTANCECONTENT", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal")]
-    public class BUSINESSINSTANCECONTENT : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class BUSINESSINSTANCECONTENT : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string AFFIXACTIDField;
         
@@ -620,15 +606,11 @@ namespace MELVATIA.WcfService.RestServiceReference {
         
         private string BICPIDField;
         
-        private string BIMIDField;
-        
         private decimal BRTYPEField;
         
         private string BTCTMIDField;
         
         private string BTCTMTABLEField;
-        
-        private System.DateTime CREATETIMEField;
         
         private string CREATORField;
         
@@ -923,13 +905,5 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 }

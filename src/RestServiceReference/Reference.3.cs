@@ -543,149 +543,12 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="RestServiceReference.IRestService")]
-    public interface IRestService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetAllOrganization", ReplyAction="http://tempuri.org/IRestService/GetAllOrganizationResponse")]
-        System.IAsyncResult BeginGetAllOrganization(System.AsyncCallback callback, object asyncState);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetUsersInOrganization", ReplyAction="http://tempuri.org/IRestService/GetUsersInOrganizationResponse")]
-        System.IAsyncResult BeginGetUsersInOrganization(string orgId, System.AsyncCallback callback, object asyncState);
-        
-        byte[] EndGetUsersInOrganization(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetEmployeeInOrganization", ReplyAction="http://tempuri.org/IRestService/GetEmployeeInOrganizationResponse")]
-        System.IAsyncResult BeginGetEmployeeInOrganization(string roleId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<MELVATIA.DataModal.MelvatiaEmployeeInfo> EndGetEmployeeInOrganization(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetUserRoles", ReplyAction="http://tempuri.org/IRestService/GetUserRolesResponse")]
-        System.IAsyncResult BeginGetUserRoles(string userId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<MELVATIA.Security.Role> EndGetUserRoles(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetUser", ReplyAction="http://tempuri.org/IRestService/GetUserResponse")]
-        System.IAsyncResult BeginGetUser(string userId, System.AsyncCallback callback, object asyncState);
-        
-        byte[] EndGetUser(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetUserByPage", ReplyAction="http://tempuri.org/IRestService/GetUserByPageResponse")]
-        System.IAsyncResult BeginGetUserByPage(int size, int page, System.AsyncCallback callback, object asyncState);
-        
-        byte[] EndGetUserByPage(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/CheckAndGetUser", ReplyAction="http://tempuri.org/IRestService/CheckAndGetUserResponse")]
-        System.IAsyncResult BeginCheckAndGetUser(string userMixed, string password, System.AsyncCallback callback, object asyncState);
-        
-        User_Info EndCheckAndGetUser(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetUsersInRole", ReplyAction="http://tempuri.org/IRestService/GetUsersInRoleResponse")]
-        System.IAsyncResult BeginGetUsersInRole(string roleId, System.AsyncCallback callback, object asyncState);
-        
-        byte[] EndGetUsersInRole(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetAccountType", ReplyAction="http://tempuri.org/IRestService/GetAccountTypeResponse")]
-        System.IAsyncResult BeginGetAccountType(string userId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<ACCOUNTTREE> EndGetAccountType(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetAccountTypeContent", ReplyAction="http://tempuri.org/IRestService/GetAccountTypeContentResponse")]
-        System.IAsyncResult BeginGetAccountTypeContent(string typeIdKey, string userId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<ACCOUNTTREE> EndGetAccountTypeContent(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetAccountContent", ReplyAction="http://tempuri.org/IRestService/GetAccountContentResponse")]
-        System.IAsyncResult BeginGetAccountContent(string idKey, System.AsyncCallback callback, object asyncState);
-        
-        MELVATIA.DataModal.ACCOUNTCONTENT EndGetAccountContent(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IRestService/GetQueryList", ReplyAction="http://tempuri.org/IRestService/GetQueryListResponse")]
-        System.IAsyncResult BeginGetQueryList(string userId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<FORMTEMPLATEMETADATA> EndGetQueryList(System.IAsyncResult result);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class RestServiceClient : System.ServiceModel.ClientBase<IRestService>, IRestService {
         
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetAllOrganizationDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetAllOrganizationDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetAllOrganizationCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetUsersInOrganizationDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetUsersInOrganizationDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetUsersInOrganizationCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetEmployeeInOrganizationDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetEmployeeInOrganizationDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetEmployeeInOrganizationCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetUserRolesDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetUserRolesDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetUserRolesCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetUserDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetUserDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetUserCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetUserByPageDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetUserByPageDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetUserByPageCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginCheckAndGetUserDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndCheckAndGetUserDelegate;
-        
-        private System.Threading.SendOrPostCallback onCheckAndGetUserCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetUsersInRoleDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetUsersInRoleDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetUsersInRoleCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetAccountTypeDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetAccountTypeDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetAccountTypeCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetAccountTypeContentDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetAccountTypeContentDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetAccountTypeContentCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetAccountContentDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetAccountContentDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetAccountContentCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.BeginOperationDelegate onBeginGetQueryListDelegate;
-        
-        private System.ServiceModel.ClientBase<IRestService>.EndOperationDelegate onEndGetQueryListDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetQueryListCompletedDelegate;
-        
         private void OnGetAllOrganizationCompleted(object state) {
-            if ((this.GetAllOrganizationCompleted != null)) {
+            if ((this.ee != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAllOrganizationCompleted(this, new GetAllOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ee(this, new GetAllOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -728,9 +591,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUsersInOrganizationCompleted(object state) {
-            if ((this.GetUsersInOrganizationCompleted != null)) {
+            if ((this.ef != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUsersInOrganizationCompleted(this, new GetUsersInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ef(this, new GetUsersInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -774,9 +637,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetEmployeeInOrganizationCompleted(object state) {
-            if ((this.GetEmployeeInOrganizationCompleted != null)) {
+            if ((this.eg != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetEmployeeInOrganizationCompleted(this, new GetEmployeeInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eg(this, new GetEmployeeInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -820,9 +683,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUserRolesCompleted(object state) {
-            if ((this.GetUserRolesCompleted != null)) {
+            if ((this.eh != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserRolesCompleted(this, new GetUserRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eh(this, new GetUserRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -866,9 +729,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUserCompleted(object state) {
-            if ((this.GetUserCompleted != null)) {
+            if ((this.ei != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserCompleted(this, new GetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ei(this, new GetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -913,9 +776,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUserByPageCompleted(object state) {
-            if ((this.GetUserByPageCompleted != null)) {
+            if ((this.ej != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserByPageCompleted(this, new GetUserByPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ej(this, new GetUserByPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -961,9 +824,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCheckAndGetUserCompleted(object state) {
-            if ((this.CheckAndGetUserCompleted != null)) {
+            if ((this.ek != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CheckAndGetUserCompleted(this, new CheckAndGetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ek(this, new CheckAndGetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1008,9 +871,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUsersInRoleCompleted(object state) {
-            if ((this.GetUsersInRoleCompleted != null)) {
+            if ((this.el != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUsersInRoleCompleted(this, new GetUsersInRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.el(this, new GetUsersInRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1054,9 +917,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountTypeCompleted(object state) {
-            if ((this.GetAccountTypeCompleted != null)) {
+            if ((this.em != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAccountTypeCompleted(this, new GetAccountTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.em(this, new GetAccountTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1101,9 +964,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountTypeContentCompleted(object state) {
-            if ((this.GetAccountTypeContentCompleted != null)) {
+            if ((this.en != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAccountTypeContentCompleted(this, new GetAccountTypeContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.en(this, new GetAccountTypeContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1148,9 +1011,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountContentCompleted(object state) {
-            if ((this.GetAccountContentCompleted != null)) {
+            if ((this.eo != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAccountContentCompleted(this, new GetAccountContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eo(this, new GetAccountContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1194,9 +1057,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetQueryListCompleted(object state) {
-            if ((this.GetQueryListCompleted != null)) {
+            if ((this.ep != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueryListCompleted(this, new GetQueryListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ep(this, new GetQueryListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -3,9 +3,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ACCOUNTTREE", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal.BLL")]
     public partial class ACCOUNTTREE : System.ComponentModel.INotifyPropertyChanged {
         
         private string CODEField;
@@ -112,14 +109,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -319,9 +308,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="AFFIXINSTANCECONTENT", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal")]
     public partial class AFFIXINSTANCECONTENT : System.ComponentModel.INotifyPropertyChanged {
         
         private string AIC_DICIDField;
@@ -402,14 +388,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -570,16 +548,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="FORMTEMPLATEMETADATA", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal.BLL")]
     public partial class FORMTEMPLATEMETADATA : System.ComponentModel.INotifyPropertyChanged {
         
-        private Nullable<System.DateTime> CREATETIMEField;
-        
         private string CREATEUSERField;
-        
-        private string FORMTYPEField;
         
         private System.Nullable<int> ID_KEYField;
         
@@ -592,17 +563,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
         private string UPDATEUSERField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Nullable<System.DateTime> CREATETIME {
-            get {
-                return this.CREATETIMEField;
-            }
-            set {
-                this.CREATETIMEField = value;
-                this.RaisePropertyChanged("CREATETIME");
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public string CREATEUSER {
             get {
                 return this.CREATEUSERField;
@@ -610,17 +570,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
             set {
                 this.CREATEUSERField = value;
                 this.RaisePropertyChanged("CREATEUSER");
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string FORMTYPE {
-            get {
-                return this.FORMTYPEField;
-            }
-            set {
-                this.FORMTYPEField = value;
-                this.RaisePropertyChanged("FORMTYPE");
             }
         }
         
@@ -679,14 +628,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

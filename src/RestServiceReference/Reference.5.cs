@@ -594,15 +594,7 @@ namespace MELVATIA.WcfService.RestServiceReference {
             get;
             set;
         }
-        public string FORMID {
-            get;
-            set;
-        }
         public string FORMMANAGEUSER {
-            get;
-            set;
-        }
-        public string FORMNAME {
             get;
             set;
         }

@@ -378,37 +378,15 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="AFFIXINFO", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal")]
     public partial class AFFIXINFO : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private string AFFIXCNAMEField;
-        
         private string AFFIXENAMEField;
-        
-        private string AFFIXIDField;
-        
-        private System.DateTime CREATETIMEField;
         
         private string EXTNAMEField;
         
         private string FILEPATHField;
         
         private decimal FILESIZEField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AFFIXCNAME {
-            get {
-                return this.AFFIXCNAMEField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AFFIXCNAMEField, value) != true)) {
-                    this.AFFIXCNAMEField = value;
-                    this.RaisePropertyChanged("AFFIXCNAME");
-                }
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AFFIXENAME {
@@ -419,32 +397,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
                 if ((object.ReferenceEquals(this.AFFIXENAMEField, value) != true)) {
                     this.AFFIXENAMEField = value;
                     this.RaisePropertyChanged("AFFIXENAME");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AFFIXID {
-            get {
-                return this.AFFIXIDField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AFFIXIDField, value) != true)) {
-                    this.AFFIXIDField = value;
-                    this.RaisePropertyChanged("AFFIXID");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime CREATETIME {
-            get {
-                return this.CREATETIMEField;
-            }
-            set {
-                if ((this.CREATETIMEField.Equals(value) != true)) {
-                    this.CREATETIMEField = value;
-                    this.RaisePropertyChanged("CREATETIME");
                 }
             }
         }
@@ -488,14 +440,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -678,46 +622,13 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="WFUNDERWRITECACHE", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.DataModal")]
     public partial class WFUNDERWRITECACHE : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string ACTIDField;
-        
-        private string CASEIDField;
         
         private string MESSAGEField;
         
         private System.DateTime SENDDATEField;
         
         private string SENDERField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ACTID {
-            get {
-                return this.ACTIDField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ACTIDField, value) != true)) {
-                    this.ACTIDField = value;
-                    this.RaisePropertyChanged("ACTID");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CASEID {
-            get {
-                return this.CASEIDField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.CASEIDField, value) != true)) {
-                    this.CASEIDField = value;
-                    this.RaisePropertyChanged("CASEID");
-                }
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string MESSAGE {
@@ -758,14 +669,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -785,9 +688,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User_Info", Namespace="http://schemas.datacontract.org/2004/07/MELVATIA.Web.Services.REST")]
     public partial class User_Info : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string DisplayNameField;
@@ -835,13 +735,5 @@ namespace MELVATIA.WcfService.RestServiceReference {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 }

@@ -47,12 +47,12 @@ namespace MELVATIA.WcfService.RestServiceReference {
         /// in Silverlight. With no subscriber the result is dropped without any error.
         /// </summary>
         private void OnCaseSendRoleCompleted(object state) {
-            if ((this.CaseSendRoleCompleted != null)) {
+            if ((this.onCaseSendRoleCompleted != null)) {
                 // The state passed to the callback is always the InvokeAsyncCompletedEventArgs
                 // built by ClientBase. It carries Results, Error, Cancelled and UserState, and all
                 // four are forwarded unchanged.
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseSendRoleCompleted(this, new CaseSendRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseSendRoleCompleted(this, new CaseSendRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         /// outcome, including any error, is discarded.
         /// </summary>
         private void OnCaseAutoSendCompleted(object state) {
-            if ((this.CaseAutoSendCompleted != null)) {
+            if ((this.onCaseAutoSendCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseAutoSendCompleted(this, new CaseAutoSendCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseAutoSendCompleted(this, new CaseAutoSendCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnMakeCopyCaseCompleted(object state) {
-            if ((this.MakeCopyCaseCompleted != null)) {
+            if ((this.onMakeCopyCaseCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MakeCopyCaseCompleted(this, new MakeCopyCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMakeCopyCaseCompleted(this, new MakeCopyCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnUnionCaseCompleted(object state) {
-            if ((this.UnionCaseCompleted != null)) {
+            if ((this.onUnionCaseCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UnionCaseCompleted(this, new UnionCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onUnionCaseCompleted(this, new UnionCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnUnionCaseSourceCompleted(object state) {
-            if ((this.UnionCaseSourceCompleted != null)) {
+            if ((this.onUnionCaseSourceCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UnionCaseSourceCompleted(this, new UnionCaseSourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onUnionCaseSourceCompleted(this, new UnionCaseSourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetCaseActivitysCompleted(object state) {
-            if ((this.GetCaseActivitysCompleted != null)) {
+            if ((this.onGetCaseActivitysCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCaseActivitysCompleted(this, new GetCaseActivitysCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetCaseActivitysCompleted(this, new GetCaseActivitysCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnSendMonitorMsgCompleted(object state) {
-            if ((this.SendMonitorMsgCompleted != null)) {
+            if ((this.onSendMonitorMsgCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SendMonitorMsgCompleted(this, new SendMonitorMsgCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onSendMonitorMsgCompleted(this, new SendMonitorMsgCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCaseBackCompleted(object state) {
-            if ((this.CaseBackCompleted != null)) {
+            if ((this.onCaseBackCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseBackCompleted(this, new CaseBackCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseBackCompleted(this, new CaseBackCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -536,9 +536,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCaseBack2Completed(object state) {
-            if ((this.CaseBack2Completed != null)) {
+            if ((this.onCaseBack2Completed != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseBack2Completed(this, new CaseBack2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseBack2Completed(this, new CaseBack2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -595,9 +595,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnBackCaseCompleted(object state) {
-            if ((this.BackCaseCompleted != null)) {
+            if ((this.onBackCaseCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BackCaseCompleted(this, new BackCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onBackCaseCompleted(this, new BackCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCaseUnderWriteCompleted(object state) {
-            if ((this.CaseUnderWriteCompleted != null)) {
+            if ((this.onCaseUnderWriteCompleted != null)) {
                 System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseUnderWriteCompleted(this, new CaseUnderWriteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseUnderWriteCompleted(this, new CaseUnderWriteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -3,13 +3,11 @@ namespace MELVATIA.WcfService.RestServiceReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class RestServiceClient : System.ServiceModel.ClientBase<IRestService>, IRestService {
         private void OnCaseUnderWrite2Completed(object state) {
-            if ((this.CaseUnderWrite2Completed != null)) {
+            if ((this.onCaseUnderWrite2Completed != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseUnderWrite2Completed(this, new CaseUnderWrite2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseUnderWrite2Completed(this, new CaseUnderWrite2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <remarks/>
@@ -57,9 +55,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnSendUnderWriteCompleted(object state) {
-            if ((this.SendUnderWriteCompleted != null)) {
+            if ((this.onSendUnderWriteCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SendUnderWriteCompleted(this, new SendUnderWriteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onSendUnderWriteCompleted(this, new SendUnderWriteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -108,9 +106,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnStopCaseCompleted(object state) {
-            if ((this.StopCaseCompleted != null)) {
+            if ((this.onStopCaseCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StopCaseCompleted(this, new StopCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onStopCaseCompleted(this, new StopCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -156,9 +154,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnStartCaseCompleted(object state) {
-            if ((this.StartCaseCompleted != null)) {
+            if ((this.onStartCaseCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StartCaseCompleted(this, new StartCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onStartCaseCompleted(this, new StartCaseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -204,9 +202,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCasePigeonholeCompleted(object state) {
-            if ((this.CasePigeonholeCompleted != null)) {
+            if ((this.onCasePigeonholeCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CasePigeonholeCompleted(this, new CasePigeonholeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCasePigeonholeCompleted(this, new CasePigeonholeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -253,9 +251,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCaseDestroyCompleted(object state) {
-            if ((this.CaseDestroyCompleted != null)) {
+            if ((this.onCaseDestroyCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseDestroyCompleted(this, new CaseDestroyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseDestroyCompleted(this, new CaseDestroyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -303,9 +301,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCaseAbandonCompleted(object state) {
-            if ((this.CaseAbandonCompleted != null)) {
+            if ((this.onCaseAbandonCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseAbandonCompleted(this, new CaseAbandonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseAbandonCompleted(this, new CaseAbandonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -353,9 +351,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCaseGetBackCompleted(object state) {
-            if ((this.CaseGetBackCompleted != null)) {
+            if ((this.onCaseGetBackCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseGetBackCompleted(this, new CaseGetBackCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseGetBackCompleted(this, new CaseGetBackCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -404,9 +402,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetNextActAndRoleTreeJsonCompleted(object state) {
-            if ((this.GetNextActAndRoleTreeJsonCompleted != null)) {
+            if ((this.onGetNextActAndRoleTreeJsonCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetNextActAndRoleTreeJsonCompleted(this, new GetNextActAndRoleTreeJsonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetNextActAndRoleTreeJsonCompleted(this, new GetNextActAndRoleTreeJsonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -455,9 +453,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAllUserInFlowCompleted(object state) {
-            if ((this.GetAllUserInFlowCompleted != null)) {
+            if ((this.onGetAllUserInFlowCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAllUserInFlowCompleted(this, new GetAllUserInFlowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAllUserInFlowCompleted(this, new GetAllUserInFlowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -506,9 +504,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCaseDeliverCompleted(object state) {
-            if ((this.CaseDeliverCompleted != null)) {
+            if ((this.onCaseDeliverCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaseDeliverCompleted(this, new CaseDeliverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCaseDeliverCompleted(this, new CaseDeliverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -557,9 +555,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnWorkTimeCheckInCompleted(object state) {
-            if ((this.WorkTimeCheckInCompleted != null)) {
+            if ((this.onWorkTimeCheckInCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.WorkTimeCheckInCompleted(this, new WorkTimeCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onWorkTimeCheckInCompleted(this, new WorkTimeCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -2,8 +2,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class RestServiceClient : System.ServiceModel.ClientBase<IRestService>, IRestService {
         
         public void WorkTimeCheckInAsync(string userId, bool isAm, object userState) {
@@ -44,9 +42,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetWorkTimeCheckInCompleted(object state) {
-            if ((this.GetWorkTimeCheckInCompleted != null)) {
+            if ((this.du != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetWorkTimeCheckInCompleted(this, new GetWorkTimeCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.du(this, new GetWorkTimeCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -97,9 +95,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnAddAffixCompleted(object state) {
-            if ((this.AddAffixCompleted != null)) {
+            if ((this.dv != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddAffixCompleted(this, new AddAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dv(this, new AddAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -149,9 +147,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAffixCompleted(object state) {
-            if ((this.GetAffixCompleted != null)) {
+            if ((this.dw != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAffixCompleted(this, new GetAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dw(this, new GetAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -200,9 +198,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnAddAffixInstanceCompleted(object state) {
-            if ((this.AddAffixInstanceCompleted != null)) {
+            if ((this.dx != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddAffixInstanceCompleted(this, new AddAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dx(this, new AddAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -252,9 +250,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnDeleteAffixInstanceCompleted(object state) {
-            if ((this.DeleteAffixInstanceCompleted != null)) {
+            if ((this.dy != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteAffixInstanceCompleted(this, new DeleteAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dy(this, new DeleteAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -300,9 +298,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAffixInstanceTreeCompleted(object state) {
-            if ((this.GetAffixInstanceTreeCompleted != null)) {
+            if ((this.dz != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAffixInstanceTreeCompleted(this, new GetAffixInstanceTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dz(this, new GetAffixInstanceTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -348,9 +346,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUnderWriteMsgListCompleted(object state) {
-            if ((this.GetUnderWriteMsgListCompleted != null)) {
+            if ((this.ea != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUnderWriteMsgListCompleted(this, new GetUnderWriteMsgListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ea(this, new GetUnderWriteMsgListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +394,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnDeleteAffixCompleted(object state) {
-            if ((this.DeleteAffixCompleted != null)) {
+            if ((this.eb != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteAffixCompleted(this, new DeleteAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eb(this, new DeleteAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -443,9 +441,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetGlossaryCompleted(object state) {
-            if ((this.GetGlossaryCompleted != null)) {
+            if ((this.ec != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetGlossaryCompleted(this, new GetGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ec(this, new GetGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -493,9 +491,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnInsertGlossaryCompleted(object state) {
-            if ((this.InsertGlossaryCompleted != null)) {
+            if ((this.ed != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.InsertGlossaryCompleted(this, new InsertGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ed(this, new InsertGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -3,8 +3,6 @@
 namespace MELVATIA.WcfService.RestServiceReference {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class RestServiceClient : System.ServiceModel.ClientBase<IRestService>, IRestService {
         
         public void GetQueryListAsync(string userId, object userState) {
@@ -51,9 +49,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountDataCompleted(object state) {
-            if ((this.GetAccountDataCompleted != null)) {
+            if ((this.eq != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAccountDataCompleted(this, new GetAccountDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eq(this, new GetAccountDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -5,8 +5,6 @@ namespace MELVATIA.WcfService.RestServiceReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class RestServiceClient : System.ServiceModel.ClientBase<IRestService>, IRestService {
         
         /// <remarks/>
@@ -587,6 +585,20 @@ namespace MELVATIA.WcfService.RestServiceReference {
         /// <remarks/>
         public void CloseAsync() {
             this.CloseAsync(null);
+        }
+        
+        /// <remarks/>
+        public void CloseAsync(object userState) {
+            if ((this.onBeginCloseDelegate == null)) {
+                this.onBeginCloseDelegate = new BeginOperationDelegate(this.OnBeginClose);
+            }
+            if ((this.onEndCloseDelegate == null)) {
+                this.onEndCloseDelegate = new EndOperationDelegate(this.OnEndClose);
+            }
+            if ((this.onCloseCompletedDelegate == null)) {
+                this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
+            }
+            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
     }
 }

@@ -3,6 +3,52 @@ namespace MELVATIA.WcfService.RestServiceReference {
     
     public partial class RestServiceClient : System.ServiceModel.ClientBase<RestServiceReference.IRestService>, RestServiceReference.IRestService {
         
+        private System.EventHandler<RestServiceReference.GetWorkTimeCheckInCompletedEventArgs> du;
+        
+        private System.EventHandler<RestServiceReference.AddAffixCompletedEventArgs> dv;
+        
+        private System.EventHandler<RestServiceReference.GetAffixCompletedEventArgs> dw;
+        
+        private System.EventHandler<RestServiceReference.AddAffixInstanceCompletedEventArgs> dx;
+        
+        private System.EventHandler<RestServiceReference.DeleteAffixInstanceCompletedEventArgs> dy;
+        
+        private System.EventHandler<RestServiceReference.GetAffixInstanceTreeCompletedEventArgs> dz;
+        
+        private System.EventHandler<RestServiceReference.GetUnderWriteMsgListCompletedEventArgs> ea;
+        
+        private System.EventHandler<RestServiceReference.DeleteAffixCompletedEventArgs> eb;
+        
+        private System.EventHandler<RestServiceReference.GetGlossaryCompletedEventArgs> ec;
+        
+        private System.EventHandler<RestServiceReference.InsertGlossaryCompletedEventArgs> ed;
+        
+        private System.EventHandler<RestServiceReference.GetAllOrganizationCompletedEventArgs> ee;
+        
+        private System.EventHandler<RestServiceReference.GetUsersInOrganizationCompletedEventArgs> ef;
+        
+        private System.EventHandler<RestServiceReference.GetEmployeeInOrganizationCompletedEventArgs> eg;
+        
+        private System.EventHandler<RestServiceReference.GetUserRolesCompletedEventArgs> eh;
+        
+        private System.EventHandler<RestServiceReference.GetUserCompletedEventArgs> ei;
+        
+        private System.EventHandler<RestServiceReference.GetUserByPageCompletedEventArgs> ej;
+        
+        private System.EventHandler<RestServiceReference.CheckAndGetUserCompletedEventArgs> ek;
+        
+        private System.EventHandler<RestServiceReference.GetUsersInRoleCompletedEventArgs> el;
+        
+        private System.EventHandler<RestServiceReference.GetAccountTypeCompletedEventArgs> em;
+        
+        private System.EventHandler<RestServiceReference.GetAccountTypeContentCompletedEventArgs> en;
+        
+        private System.EventHandler<RestServiceReference.GetAccountContentCompletedEventArgs> eo;
+        
+        private System.EventHandler<RestServiceReference.GetQueryListCompletedEventArgs> ep;
+        
+        private System.EventHandler<RestServiceReference.GetAccountDataCompletedEventArgs> eq;
+        
         /// <summary>
         /// Every event in this class uses the same lock-free add and remove pattern, so subscribing
         /// and unsubscribing from several threads at once never loses a handler. Any change to one

@@ -1,6 +1,4 @@
 namespace MELVATIA.WcfService.RestServiceReference {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class RestServiceClient : System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>, MELVATIA.WcfService.RestServiceReference.IRestService {
         /// <summary>
         /// Starts the case-send operation without blocking. The four arguments are packed into an

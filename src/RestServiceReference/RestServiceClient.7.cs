@@ -8,8 +8,6 @@ using MELVATIA.WcfService.RestServiceReference;
 
 namespace MELVATIA.WcfService.RestServiceReference
 {
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class RestServiceClient : System.ServiceModel.ClientBase<MELVATIA.WcfService.RestServiceReference.IRestService>, MELVATIA.WcfService.RestServiceReference.IRestService
     {
         

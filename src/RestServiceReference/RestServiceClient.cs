@@ -672,49 +672,49 @@ namespace MELVATIA.WcfService.RestServiceReference {
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
-        private System.EventHandler<CaseSendSpCompletedEventArgs> caseSendSpCompletedHandler;
+        public event System.EventHandler<CaseSendSpCompletedEventArgs> CaseSendSpCompleted;
         
-        private System.EventHandler<CaseSendRoleSpCompletedEventArgs> caseSendRoleSpCompletedHandler;
+        public event System.EventHandler<CaseSendRoleSpCompletedEventArgs> CaseSendRoleSpCompleted;
         
-        private System.EventHandler<ChangePasswordCompletedEventArgs> changePasswordCompletedHandler;
+        public event System.EventHandler<ChangePasswordCompletedEventArgs> ChangePasswordCompleted;
         
-        private System.EventHandler<GetProjectInfoCompletedEventArgs> getProjectInfoCompletedHandler;
+        public event System.EventHandler<GetProjectInfoCompletedEventArgs> GetProjectInfoCompleted;
         
-        private System.EventHandler<InsertRecordCompletedEventArgs> insertRecordCompletedHandler;
+        public event System.EventHandler<InsertRecordCompletedEventArgs> InsertRecordCompleted;
         
-        private System.EventHandler<GetBusinessTreeNodesCompletedEventArgs> getBusinessTreeNodesCompletedHandler;
+        public event System.EventHandler<GetBusinessTreeNodesCompletedEventArgs> GetBusinessTreeNodesCompleted;
         
-        private System.EventHandler<CreateBusinessInstance2CompletedEventArgs> createBusinessInstance2CompletedHandler;
+        public event System.EventHandler<CreateBusinessInstance2CompletedEventArgs> CreateBusinessInstance2Completed;
         
-        private System.EventHandler<GetBusinessMetaDataTree2CompletedEventArgs> getBusinessMetaDataTree2CompletedHandler;
+        public event System.EventHandler<GetBusinessMetaDataTree2CompletedEventArgs> GetBusinessMetaDataTree2Completed;
         
-        private System.EventHandler<GetActTypeCompletedEventArgs> getActTypeCompletedHandler;
+        public event System.EventHandler<GetActTypeCompletedEventArgs> GetActTypeCompleted;
         
-        private System.EventHandler<GetActivityLimitCompletedEventArgs> getActivityLimitCompletedHandler;
+        public event System.EventHandler<GetActivityLimitCompletedEventArgs> GetActivityLimitCompleted;
         
-        private System.EventHandler<GetFlowLimitCompletedEventArgs> getFlowLimitCompletedHandler;
+        public event System.EventHandler<GetFlowLimitCompletedEventArgs> GetFlowLimitCompleted;
         
-        private System.EventHandler<CalculateWorkDayCompletedEventArgs> calculateWorkDayCompletedHandler;
+        public event System.EventHandler<CalculateWorkDayCompletedEventArgs> CalculateWorkDayCompleted;
         
-        private System.EventHandler<GetDateTimeAfterAddWorkdaysCompletedEventArgs> getDateTimeAfterAddWorkdaysCompletedHandler;
+        public event System.EventHandler<GetDateTimeAfterAddWorkdaysCompletedEventArgs> GetDateTimeAfterAddWorkdaysCompleted;
         
-        private System.EventHandler<DelGlossaryCompletedEventArgs> delGlossaryCompletedHandler;
+        public event System.EventHandler<DelGlossaryCompletedEventArgs> DelGlossaryCompleted;
         
-        private System.EventHandler<UpdateGlossaryCompletedEventArgs> updateGlossaryCompletedHandler;
+        public event System.EventHandler<UpdateGlossaryCompletedEventArgs> UpdateGlossaryCompleted;
         
-        private System.EventHandler<GetNoticeDataCompletedEventArgs> getNoticeDataCompletedHandler;
+        public event System.EventHandler<GetNoticeDataCompletedEventArgs> GetNoticeDataCompleted;
         
-        private System.EventHandler<GetNoticeContentCompletedEventArgs> getNoticeContentCompletedHandler;
+        public event System.EventHandler<GetNoticeContentCompletedEventArgs> GetNoticeContentCompleted;
         
-        private System.EventHandler<GetNoticeContent2CompletedEventArgs> getNoticeContent2CompletedHandler;
+        public event System.EventHandler<GetNoticeContent2CompletedEventArgs> GetNoticeContent2Completed;
         
-        private System.EventHandler<StatBusinessCompletedEventArgs> statBusinessCompletedHandler;
+        public event System.EventHandler<StatBusinessCompletedEventArgs> StatBusinessCompleted;
         
-        private System.EventHandler<GetFlowInfoCompletedEventArgs> getFlowInfoCompletedHandler;
+        public event System.EventHandler<GetFlowInfoCompletedEventArgs> GetFlowInfoCompleted;
         
-        private System.EventHandler<GetHomepageCustomizeCompletedEventArgs> getHomepageCustomizeCompletedHandler;
+        public event System.EventHandler<GetHomepageCustomizeCompletedEventArgs> GetHomepageCustomizeCompleted;
         
-        private System.EventHandler<SaveHomepageCustomizeCompletedEventArgs> saveHomepageCustomizeCompletedHandler;
+        public event System.EventHandler<SaveHomepageCustomizeCompletedEventArgs> SaveHomepageCustomizeCompleted;
         
         private System.EventHandler<GetUnfinishedMissionCompletedEventArgs> getUnfinishedMissionCompletedHandler;
         

@@ -30,11 +30,13 @@ namespace CoreService
             builder.Services.AddSingleton<SubscribeService>();
             builder.Services.AddSingleton<OperateService>();
             builder.Services.AddSingleton<FormOperateService>();
+            builder.Services.AddSingleton<RestService>();
             var app = builder.Build();
             ((IApplicationBuilder)app).UseSoapEndpoint<SystemService>("/CoreService/WCF/SystemService.svc/HTTP", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<SubscribeService>("/CoreService/REST/cwj/SubscribeService.svc/Http", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<OperateService>("/CoreService/REST/OperateService.svc/Http", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<FormOperateService>("/CoreService/REST/FormOperateService.svc/Http", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
+            ((IApplicationBuilder)app).UseSoapEndpoint<RestService>("/CoreService/REST/RestService.svc/Http", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             return app;
         }
     }
