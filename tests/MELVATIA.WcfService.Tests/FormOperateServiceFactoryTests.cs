@@ -52,10 +52,11 @@ namespace MELVATIA.WcfService.Tests
             var client = FormOperateServiceFactory.Create();
             Assert.NotSame(client, FormOperateServiceFactory.Create());
 
-            var answer = new TaskCompletionSource<byte[]>(TaskCreationOptions.RunContinuationsAsynchronously);
-            client.GetFormDataCompleted += (sender, e) => answer.SetResult(e.Result);
-            client.GetFormDataAsync("trip form", new ObservableCollection<ConditionItem>());
-            var json = await answer.Task.WaitAsync(TimeSpan.FromSeconds(20));
+            var json = await Server.Call<byte[]>((reply, error) =>
+            {
+                client.GetFormDataCompleted += (sender, e) => reply(e.Result);
+                client.GetFormDataAsync("trip form", new ObservableCollection<ConditionItem>());
+            });
             Assert.Equal(new Dictionary<string, string> { ["title"] = "Trip" }, JsonSerializer.Deserialize<Dictionary<string, string>>(json));
         }
     }

@@ -57,10 +57,12 @@ namespace MELVATIA.WcfService.Tests
             var client = OperateServiceFactory.Create();
             Assert.NotSame(client, OperateServiceFactory.Create());
 
-            var answer = new TaskCompletionSource<byte[]>(TaskCreationOptions.RunContinuationsAsynchronously);
-            client.PostCompleted += (sender, e) => answer.SetResult(e.Result);
-            client.PostAsync(Encoding.UTF8.GetBytes("event command"));
-            Assert.Equal("event command", Encoding.UTF8.GetString(await answer.Task.WaitAsync(TimeSpan.FromSeconds(20))));
+            var answer = await Server.Call<byte[]>((reply, error) =>
+            {
+                client.PostCompleted += (sender, e) => reply(e.Result);
+                client.PostAsync(Encoding.UTF8.GetBytes("event command"));
+            });
+            Assert.Equal("event command", Encoding.UTF8.GetString(answer));
         }
     }
 }

@@ -82,7 +82,7 @@ namespace MELVATIA.WcfService.Tests
             error = await Server.Call<Exception>((reply, _) =>
             {
                 ServiceCall.ErrorCallback = reply;
-                return SystemServiceFactory.Instance.CallAsync<DateTime>(nowhere.BeginGetServerTime, nowhere.EndGetServerTime, t => called = true);
+                SystemServiceFactory.Instance.CallAsync<DateTime>(nowhere.BeginGetServerTime, nowhere.EndGetServerTime, t => called = true);
             });
             Assert.IsAssignableFrom<CommunicationException>(error);
             Assert.False(called);

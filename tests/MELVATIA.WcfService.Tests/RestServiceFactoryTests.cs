@@ -61,10 +61,11 @@ namespace MELVATIA.WcfService.Tests
             var client = RestServiceFactory.Create();
             Assert.NotSame(client, RestServiceFactory.Create());
 
-            var answer = new TaskCompletionSource<byte[]>(TaskCreationOptions.RunContinuationsAsynchronously);
-            client.GetCaseWorkTimeCompleted += (sender, e) => answer.SetResult(e.Result);
-            client.GetCaseWorkTimeAsync("case C");
-            var periods = Periods(await answer.Task.WaitAsync(TimeSpan.FromSeconds(20)));
+            var periods = Periods(await Server.Call<byte[]>((reply, error) =>
+            {
+                client.GetCaseWorkTimeCompleted += (sender, e) => reply(e.Result);
+                client.GetCaseWorkTimeAsync("case C");
+            }));
             Assert.Equal(start, Assert.Single(periods).GetProperty("Start").GetDateTime());
             Assert.Equal(JsonValueKind.Null, periods[0].GetProperty("End").ValueKind);
         }

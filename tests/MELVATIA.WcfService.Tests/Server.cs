@@ -26,9 +26,9 @@ namespace MELVATIA.WcfService.Tests
         }
 
         /// <summary>
-        /// Runs a queued call whose reply or error completes the task.
+        /// Starts a call whose reply or error completes the task.
         /// </summary>
-        public static Task<T> Call<T>(Func<Action<T>, Action<Exception>, ResultState> call)
+        public static Task<T> Call<T>(Action<Action<T>, Action<Exception>> call)
         {
             var reply = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
             call(reply.SetResult, reply.SetException);

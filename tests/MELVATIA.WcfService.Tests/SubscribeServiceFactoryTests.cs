@@ -15,7 +15,7 @@ namespace MELVATIA.WcfService.Tests
         /// <summary>
         /// The ids of the records that a call answers as a JSON array.
         /// </summary>
-        static async Task<string[]> Ids(Func<Action<byte[]>, Action<Exception>, ResultState> call)
+        static async Task<string[]> Ids(Action<Action<byte[]>, Action<Exception>> call)
         {
             var json = Encoding.UTF8.GetString(await Server.Call(call));
             return JsonNode.Parse(json).AsArray().Select(r => r["id"].ToString()).ToArray();
