@@ -145,7 +145,9 @@ namespace MELVATIA.WcfService.Services
 
     /// <summary>
     /// Runs queued requests one at a time. The head of the queue is the request in flight, and the
-    /// others wait. Requests with IsQueue false skip the queue and start at once.
+    /// others wait. Requests with IsQueue false skip the queue and start at once. The queue is
+    /// locked, because a context such as the thread pool can handle a reply on one thread while
+    /// another thread makes a call.
     /// </summary>
     public class RequestQueue
     {
@@ -155,13 +157,16 @@ namespace MELVATIA.WcfService.Services
         {
             if (requestObject.RequestObject.IsQueue)
             {
-                requestList.Enqueue(requestObject);
-
-                // Starts the request only if it is the only entry; otherwise the earlier head's
-                // completion starts it later.
-                if (requestList.Count < 2)
+                lock (requestList)
                 {
-                    requestObject.ResultState.AsyncResult = requestObject.Run();
+                    requestList.Enqueue(requestObject);
+
+                    // Starts the request only if it is the only entry; otherwise the earlier
+                    // head's completion starts it later.
+                    if (requestList.Count < 2)
+                    {
+                        requestObject.ResultState.AsyncResult = requestObject.Run();
+                    }
                 }
             }
             else
@@ -178,15 +183,18 @@ namespace MELVATIA.WcfService.Services
         {
             if (requestObject.RequestObject.IsQueue)
             {
-                requestList.Dequeue();
-                requestObject.Completed();
-
-                // Starts the next waiting request, which keeps requests running strictly one after
-                // another.
-                if (requestList.Count > 0)
+                lock (requestList)
                 {
-                    InternalRequestObject ro = requestList.Peek();
-                    ro.ResultState.AsyncResult = ro.Run();
+                    requestList.Dequeue();
+                    requestObject.Completed();
+
+                    // Starts the next waiting request, which keeps requests running strictly one
+                    // after another.
+                    if (requestList.Count > 0)
+                    {
+                        InternalRequestObject ro = requestList.Peek();
+                        ro.ResultState.AsyncResult = ro.Run();
+                    }
                 }
             }
         }

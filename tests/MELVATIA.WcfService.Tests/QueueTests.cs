@@ -50,6 +50,26 @@ namespace MELVATIA.WcfService.Tests
             Assert.Equal(2, hidden);
         }
 
+        /// <summary>
+        /// The host's context runs replies on the thread pool, so a call can come from the test's
+        /// thread while the head's reply is being handled: here, while the wait indicator hides.
+        /// </summary>
+        [Fact]
+        public async Task CallMadeWhileTheHeadsReplyIsHandledStartsOnce()
+        {
+            var hiding = new ManualResetEventSlim();
+            ServiceCall.HideWaitCallback = () =>
+            {
+                if (hiding.IsSet) return;
+                hiding.Set();
+                SpinWait.SpinUntil(() => log.Contains("begin b"), 500);
+            };
+            var first = Call("a");
+            Assert.True(hiding.Wait(TimeSpan.FromSeconds(20)));
+            await Task.WhenAll(first, Call("b"));
+            Assert.Equal(new[] { "begin a", "reply a", "begin b", "reply b" }, log);
+        }
+
         [Fact]
         public async Task UnqueuedCallStartsAtOnceWithoutTheWaitIndicator()
         {
