@@ -546,9 +546,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
     public partial class RestServiceClient : System.ServiceModel.ClientBase<IRestService>, IRestService {
         
         private void OnGetAllOrganizationCompleted(object state) {
-            if ((this.ee != null)) {
+            if ((this.onGetAllOrganizationCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ee(this, new GetAllOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAllOrganizationCompleted(this, new GetAllOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -591,9 +591,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUsersInOrganizationCompleted(object state) {
-            if ((this.ef != null)) {
+            if ((this.onGetUsersInOrganizationCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ef(this, new GetUsersInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetUsersInOrganizationCompleted(this, new GetUsersInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -637,9 +637,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetEmployeeInOrganizationCompleted(object state) {
-            if ((this.eg != null)) {
+            if ((this.onGetEmployeeInOrganizationCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.eg(this, new GetEmployeeInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetEmployeeInOrganizationCompleted(this, new GetEmployeeInOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -683,9 +683,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUserRolesCompleted(object state) {
-            if ((this.eh != null)) {
+            if ((this.onGetUserRolesCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.eh(this, new GetUserRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetUserRolesCompleted(this, new GetUserRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -729,9 +729,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUserCompleted(object state) {
-            if ((this.ei != null)) {
+            if ((this.onGetUserCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ei(this, new GetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetUserCompleted(this, new GetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -776,9 +776,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUserByPageCompleted(object state) {
-            if ((this.ej != null)) {
+            if ((this.onGetUserByPageCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ej(this, new GetUserByPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetUserByPageCompleted(this, new GetUserByPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -824,9 +824,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnCheckAndGetUserCompleted(object state) {
-            if ((this.ek != null)) {
+            if ((this.onCheckAndGetUserCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ek(this, new CheckAndGetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onCheckAndGetUserCompleted(this, new CheckAndGetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -871,9 +871,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUsersInRoleCompleted(object state) {
-            if ((this.el != null)) {
+            if ((this.onGetUsersInRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.el(this, new GetUsersInRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetUsersInRoleCompleted(this, new GetUsersInRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -917,9 +917,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountTypeCompleted(object state) {
-            if ((this.em != null)) {
+            if ((this.onGetAccountTypeCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.em(this, new GetAccountTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAccountTypeCompleted(this, new GetAccountTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -964,9 +964,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountTypeContentCompleted(object state) {
-            if ((this.en != null)) {
+            if ((this.onGetAccountTypeContentCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.en(this, new GetAccountTypeContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAccountTypeContentCompleted(this, new GetAccountTypeContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1011,9 +1011,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountContentCompleted(object state) {
-            if ((this.eo != null)) {
+            if ((this.onGetAccountContentCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.eo(this, new GetAccountContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAccountContentCompleted(this, new GetAccountContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1057,9 +1057,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetQueryListCompleted(object state) {
-            if ((this.ep != null)) {
+            if ((this.onGetQueryListCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ep(this, new GetQueryListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetQueryListCompleted(this, new GetQueryListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

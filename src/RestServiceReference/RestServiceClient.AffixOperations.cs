@@ -42,9 +42,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetWorkTimeCheckInCompleted(object state) {
-            if ((this.du != null)) {
+            if ((this.onGetWorkTimeCheckInCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.du(this, new GetWorkTimeCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetWorkTimeCheckInCompleted(this, new GetWorkTimeCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnAddAffixCompleted(object state) {
-            if ((this.dv != null)) {
+            if ((this.onAddAffixCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dv(this, new AddAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onAddAffixCompleted(this, new AddAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAffixCompleted(object state) {
-            if ((this.dw != null)) {
+            if ((this.onGetAffixCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dw(this, new GetAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAffixCompleted(this, new GetAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnAddAffixInstanceCompleted(object state) {
-            if ((this.dx != null)) {
+            if ((this.onAddAffixInstanceCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dx(this, new AddAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onAddAffixInstanceCompleted(this, new AddAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnDeleteAffixInstanceCompleted(object state) {
-            if ((this.dy != null)) {
+            if ((this.onDeleteAffixInstanceCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dy(this, new DeleteAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onDeleteAffixInstanceCompleted(this, new DeleteAffixInstanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAffixInstanceTreeCompleted(object state) {
-            if ((this.dz != null)) {
+            if ((this.onGetAffixInstanceTreeCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dz(this, new GetAffixInstanceTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAffixInstanceTreeCompleted(this, new GetAffixInstanceTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetUnderWriteMsgListCompleted(object state) {
-            if ((this.ea != null)) {
+            if ((this.onGetUnderWriteMsgListCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ea(this, new GetUnderWriteMsgListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetUnderWriteMsgListCompleted(this, new GetUnderWriteMsgListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnDeleteAffixCompleted(object state) {
-            if ((this.eb != null)) {
+            if ((this.onDeleteAffixCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.eb(this, new DeleteAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onDeleteAffixCompleted(this, new DeleteAffixCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetGlossaryCompleted(object state) {
-            if ((this.ec != null)) {
+            if ((this.onGetGlossaryCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ec(this, new GetGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetGlossaryCompleted(this, new GetGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnInsertGlossaryCompleted(object state) {
-            if ((this.ed != null)) {
+            if ((this.onInsertGlossaryCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ed(this, new InsertGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onInsertGlossaryCompleted(this, new InsertGlossaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

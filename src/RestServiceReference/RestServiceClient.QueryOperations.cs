@@ -49,9 +49,9 @@ namespace MELVATIA.WcfService.RestServiceReference {
         }
         
         private void OnGetAccountDataCompleted(object state) {
-            if ((this.eq != null)) {
+            if ((this.onGetAccountDataCompleted != null)) {
                 System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IRestService>.InvokeAsyncCompletedEventArgs)(state));
-                this.eq(this, new GetAccountDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetAccountDataCompleted(this, new GetAccountDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
