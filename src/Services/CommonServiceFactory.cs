@@ -37,7 +37,7 @@ namespace MELVATIA.WcfService.Services
                 // A null or empty baseUrl falls back to Config.BaseUri.
                 baseUrl = string.IsNullOrEmpty(baseUrl) ? Config.BaseUri : baseUrl;
                 WcfServiceClientFactory<ServiceClient, IServiceType>.SetBaseUri(baseUrl);
-                instance.service = (ClientBase<IServiceType>)WcfServiceClientFactory<ServiceClient, IServiceType>.CreateServiceClient(url);
+                instance.service = WcfServiceClientFactory<ServiceClient, IServiceType>.CreateServiceClient(url);
             }
         }
 

@@ -45,7 +45,6 @@ namespace MELVATIA.WcfService.Services
                             // is built against Config.BaseUri.
                             WcfServiceClientFactory<FormOperateServiceClient, IFormOperateService>.SetBaseUri(Config.BaseUri);
                             operateService = WcfServiceClientFactory<FormOperateServiceClient, IFormOperateService>.CreateServiceClient("REST/FormOperateService.svc/Http");
-                            var cookie= operateService.CookieContainer;
                         }  
                     }
                 }

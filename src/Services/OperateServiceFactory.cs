@@ -64,7 +64,6 @@ namespace MELVATIA.WcfService.Services
                     if (operateService != null) { return operateService; }
                     WcfServiceClientFactory<MELVATIA.WcfService.OperateServiceReference.OperateServiceClient, MELVATIA.WcfService.OperateServiceReference.IOperateService>.SetBaseUri(Config.BaseUri);
                     operateService = WcfServiceClientFactory<MELVATIA.WcfService.OperateServiceReference.OperateServiceClient, MELVATIA.WcfService.OperateServiceReference.IOperateService>.CreateServiceClient("REST/OperateService.svc/Http");
-                    var cc = operateService.CookieContainer;
                     return operateService;
 
                 }
@@ -95,9 +94,9 @@ namespace MELVATIA.WcfService.Services
         /// <summary>
         /// Expects AsyncState to be the service client.
         /// </summary>
-        void GetPersonCallback(IAsyncResult asyncResult)
+        void PostCallback(IAsyncResult asyncResult)
         {
-            var bb = ((OperateServiceReference.IOperateService)asyncResult.AsyncState).EndPost(asyncResult);
+            ((OperateServiceReference.IOperateService)asyncResult.AsyncState).EndPost(asyncResult);
 
 
         }

@@ -100,14 +100,14 @@ namespace MELVATIA.WcfService.Services
     /// </summary>
     public class ServiceCall
     {
-        protected static SynchronizationContext content;
+        protected static SynchronizationContext context;
         public static Action<Exception> ErrorCallback;
 
 
         #region Init
         public static void Init()
         {
-            content = SynchronizationContext.Current;
+            context = SynchronizationContext.Current;
         }
 
         #endregion;

@@ -41,10 +41,10 @@ namespace MELVATIA.WcfService.Services
                 // becomes the result of RequestFun.
                 return beginFun((ret) =>
                 {
-                    // The rest of the work is posted through content instead of running on the
+                    // The rest of the work is posted through context instead of running on the
                     // thread that invokes the completion delegate. The posted delegate ignores its
                     // state argument, which is passed as null.
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         // Completed runs before the cancel check, so RequestQueue hears about
                         // every finished request, cancelled or not. Moving it inside the check
@@ -125,7 +125,7 @@ namespace MELVATIA.WcfService.Services
                 // later time.
                 return beginFun(args1, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         // Reported to the queue before the cancel check, exactly as in the
                         // parameterless form.
@@ -183,7 +183,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         RequestQueue.Completed(internalReq);
                         if (!resultState.IsCancel)
@@ -239,7 +239,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         RequestQueue.Completed(internalReq);
                         if (!resultState.IsCancel)
@@ -295,7 +295,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         RequestQueue.Completed(internalReq);
                         if (!resultState.IsCancel)
@@ -352,7 +352,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         RequestQueue.Completed(internalReq);
                         if (!resultState.IsCancel)
@@ -407,7 +407,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, args6, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         RequestQueue.Completed(internalReq);
                         if (!resultState.IsCancel)
@@ -464,7 +464,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, args6, args7, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         RequestQueue.Completed(internalReq);
                         if (!resultState.IsCancel)
@@ -520,7 +520,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, args6, args7, args8, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
                         RequestQueue.Completed(internalReq);
                         if (!resultState.IsCancel)
@@ -575,7 +575,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun((ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         // As in the void-result forms, the queue is told of completion before
@@ -637,7 +637,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
@@ -695,7 +695,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
@@ -752,7 +752,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
@@ -809,7 +809,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
@@ -850,7 +850,7 @@ namespace MELVATIA.WcfService.Services
 
 
         /// <summary>
-        /// Five-argument form returning RetType; completion still runs through content before
+        /// Five-argument form returning RetType; completion still runs through context before
         /// touching the result.
         /// </summary>
         public static ResultState Call<
@@ -868,7 +868,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
@@ -925,7 +925,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, args6, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
@@ -983,7 +983,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, args6, args7, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
@@ -1040,7 +1040,7 @@ namespace MELVATIA.WcfService.Services
             {
                 return beginFun(args1, args2, args3, args4, args5, args6, args7, args8, (ret) =>
                 {
-                    content.Post(state =>
+                    context.Post(state =>
                     {
 
                         RequestQueue.Completed(internalReq);
